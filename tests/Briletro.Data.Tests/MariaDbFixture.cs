@@ -9,7 +9,7 @@ public class MariaDbCollection : ICollectionFixture<MariaDbFixture>
 }
 
 // Opens DataContext on the server that BRILETRO_CONNECTION names (scripts/with-mariadb.sh sets it),
-// on a database made afresh from the mappings.
+// on a database made afresh from the mappings and v_staff_history.sql.
 public class MariaDbFixture
 {
     private readonly DbContextOptions<DataContext> options;
@@ -24,6 +24,7 @@ public class MariaDbFixture
         using var context = NewContext();
         context.Database.EnsureDeleted();
         context.Database.EnsureCreated();
+        context.Database.ExecuteSqlRaw(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "v_staff_history.sql")));
     }
 
     public DataContext NewContext() => new(options);
