@@ -12,11 +12,7 @@ public class DocumentTests(MariaDbFixture db)
         {
             CategoryId = "3", SubCategoryId = "8", DocumentType = "W-2", VariableSequence = "year,employer", CreatedBy = 4,
         };
-        using (var context = db.NewContext())
-        {
-            context.ManageDocumentTypes.Add(type);
-            context.SaveChanges();
-        }
+        db.Save(type);
 
         using var read = db.NewContext();
         var saved = read.ManageDocumentTypes.Single(t => t.Id == type.Id);
@@ -36,11 +32,7 @@ public class DocumentTests(MariaDbFixture db)
             UploadedDateTime = new DateTime(2026, 4, 15, 16, 30, 5), UploadedBy = "4", UploadedFile = "return.pdf",
             FileAcceptanceStatus = 2,
         };
-        using (var context = db.NewContext())
-        {
-            context.SharepointFileStructureLocalReferences.Add(file);
-            context.SaveChanges();
-        }
+        db.Save(file);
 
         using var read = db.NewContext();
         var saved = read.SharepointFileStructureLocalReferences.Single(f => f.Id == file.Id);

@@ -17,11 +17,7 @@ public class InvoiceTests(MariaDbFixture db)
         invoice.IsRecurrence = "y";
         invoice.ServiceOrBundle = "bundle";
         invoice.ActualTotalPrice = 150.505m;
-        using (var context = db.NewContext())
-        {
-            context.InvoiceInfos.Add(invoice);
-            context.SaveChanges();
-        }
+        db.Save(invoice);
 
         using var read = db.NewContext();
         var saved = read.InvoiceInfos.Single(i => i.Id == invoice.Id);
@@ -43,16 +39,12 @@ public class InvoiceTests(MariaDbFixture db)
     public void InvoiceRecurence_keeps_its_dates_and_gets_its_defaults()
     {
         var invoice = NewInvoice();
-        using var context = db.NewContext();
-        context.InvoiceInfos.Add(invoice);
-        context.SaveChanges();
-        var recurrence = new InvoiceRecurence
+        db.Save(invoice);
+        db.Save(new InvoiceRecurence
         {
             InvoiceId = invoice.Id, PaymentMethod = "asm", StartDate = new DateOnly(2026, 1, 1),
             UntilDate = new DateOnly(2026, 12, 31), TotalGenerationTime = "12", DueDate = "15",
-        };
-        context.InvoiceRecurences.Add(recurrence);
-        context.SaveChanges();
+        });
 
         using var read = db.NewContext();
         var saved = read.InvoiceRecurences.Single(r => r.InvoiceId == invoice.Id);

@@ -29,6 +29,14 @@ public class MariaDbFixture
 
     public DataContext NewContext() => new(options);
 
+    // Writes the rows through a context of their own, as a caller would before reading them back in another.
+    public void Save(params object[] rows)
+    {
+        using var context = NewContext();
+        context.AddRange(rows);
+        context.SaveChanges();
+    }
+
     // An office with each column that has neither a null nor a default filled in.
     public static Office NewOffice(string name) => new()
     {

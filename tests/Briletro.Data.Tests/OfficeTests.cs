@@ -12,11 +12,7 @@ public class OfficeTests(MariaDbFixture db)
         var office = MariaDbFixture.NewOffice("North");
         office.OverrideRate = 12.345m;
         office.IsWhiteLevel = "y";
-        using (var context = db.NewContext())
-        {
-            context.Offices.Add(office);
-            context.SaveChanges();
-        }
+        db.Save(office);
 
         using var read = db.NewContext();
         var saved = read.Offices.Single(o => o.Id == office.Id);
@@ -37,25 +33,18 @@ public class OfficeTests(MariaDbFixture db)
     {
         var office = MariaDbFixture.NewOffice("Refused");
         office.IsNmiSync = "x";
-        using var context = db.NewContext();
-        context.Offices.Add(office);
 
-        Assert.Throws<DbUpdateException>(() => context.SaveChanges());
+        Assert.Throws<DbUpdateException>(() => db.Save(office));
     }
 
     [Fact]
     public void OfficeStaff_links_staff_to_their_office()
     {
         var office = MariaDbFixture.NewOffice("South");
-        using (var context = db.NewContext())
-        {
-            context.Offices.Add(office);
-            context.SaveChanges();
-            context.OfficeStaffs.AddRange(
-                new OfficeStaff { OfficeId = office.Id, StaffId = 11, BrandId = 2 },
-                new OfficeStaff { OfficeId = office.Id, StaffId = 12, BrandId = 2 });
-            context.SaveChanges();
-        }
+        db.Save(office);
+        db.Save(
+            new OfficeStaff { OfficeId = office.Id, StaffId = 11, BrandId = 2 },
+            new OfficeStaff { OfficeId = office.Id, StaffId = 12, BrandId = 2 });
 
         using var read = db.NewContext();
         var links = read.OfficeStaffs.Where(s => s.OfficeId == office.Id).OrderBy(s => s.StaffId).ToList();
@@ -72,11 +61,7 @@ public class OfficeTests(MariaDbFixture db)
             Note = "", Pattern = "monthly", ProposalText = "", ClientTypeAssign = "0",
             RetailPrice = 99.999m, RoyaltyPercentage = 7.125m,
         };
-        using (var context = db.NewContext())
-        {
-            context.LicenseeOfficeServices.Add(service);
-            context.SaveChanges();
-        }
+        db.Save(service);
 
         using var read = db.NewContext();
         var saved = read.LicenseeOfficeServices.Single(s => s.Id == service.Id);

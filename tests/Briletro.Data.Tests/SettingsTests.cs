@@ -10,11 +10,7 @@ public class SettingsTests(MariaDbFixture db)
     public void BriletroNotificationSetting_turns_on_what_is_not_set()
     {
         var setting = new BriletroNotificationSetting { StaffId = 31, Section = "clients", EmailSettings = "0" };
-        using (var context = db.NewContext())
-        {
-            context.BriletroNotificationSettings.Add(setting);
-            context.SaveChanges();
-        }
+        db.Save(setting);
 
         using var read = db.NewContext();
         var saved = read.BriletroNotificationSettings.Single(s => s.Id == setting.Id);
@@ -29,11 +25,7 @@ public class SettingsTests(MariaDbFixture db)
     public void SignnowConfiguration_fills_last_updated_on_insert_and_on_update()
     {
         var configuration = new SignnowConfiguration { BrandName = "briletro", EnvType = "sandbox", RefreshToken = "first" };
-        using (var context = db.NewContext())
-        {
-            context.SignnowConfigurations.Add(configuration);
-            context.SaveChanges();
-        }
+        db.Save(configuration);
         using (var read = db.NewContext())
         {
             var saved = read.SignnowConfigurations.Single(c => c.Id == configuration.Id);

@@ -15,11 +15,7 @@ public class SosNotificationTests(MariaDbFixture db)
     public void SosNotification_is_stamped_when_added()
     {
         var notification = NewNotification();
-        using (var context = db.NewContext())
-        {
-            context.SosNotifications.Add(notification);
-            context.SaveChanges();
-        }
+        db.Save(notification);
 
         using var read = db.NewContext();
         var saved = read.SosNotifications.Single(n => n.Id == notification.Id);
@@ -32,18 +28,13 @@ public class SosNotificationTests(MariaDbFixture db)
     public void SosNotificationStaff_links_staff_to_their_notification()
     {
         var notification = NewNotification();
-        using (var context = db.NewContext())
-        {
-            context.SosNotifications.Add(notification);
-            context.SaveChanges();
-            context.SosNotificationStaffs.AddRange(
-                new SosNotificationStaff { SosNotificationId = notification.Id, StaffId = 21, Office = 5, OfficeId = "OF-9" },
-                new SosNotificationStaff
-                {
-                    SosNotificationId = notification.Id, StaffId = 22, Office = 5, OfficeId = "OF-9", AssignedStatus = "1",
-                });
-            context.SaveChanges();
-        }
+        db.Save(notification);
+        db.Save(
+            new SosNotificationStaff { SosNotificationId = notification.Id, StaffId = 21, Office = 5, OfficeId = "OF-9" },
+            new SosNotificationStaff
+            {
+                SosNotificationId = notification.Id, StaffId = 22, Office = 5, OfficeId = "OF-9", AssignedStatus = "1",
+            });
 
         using var read = db.NewContext();
         var staff = read.SosNotificationStaffs.Where(s => s.SosNotificationId == notification.Id).OrderBy(s => s.StaffId).ToList();

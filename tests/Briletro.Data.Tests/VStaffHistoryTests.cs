@@ -10,14 +10,10 @@ public class VStaffHistoryTests(MariaDbFixture db)
     public void VStaffHistory_gives_each_login_session_its_staff_office_and_department()
     {
         var office = MariaDbFixture.NewOffice("History");
+        db.Save(office);
+        db.Save(new OfficeStaff { OfficeId = office.Id, StaffId = 501 }, new OfficeStaff { OfficeId = office.Id, StaffId = 502 });
         using (var context = db.NewContext())
         {
-            context.Offices.Add(office);
-            context.SaveChanges();
-            context.OfficeStaffs.AddRange(
-                new OfficeStaff { OfficeId = office.Id, StaffId = 501 },
-                new OfficeStaff { OfficeId = office.Id, StaffId = 502 });
-            context.SaveChanges();
             context.Database.ExecuteSqlRaw("""
                 INSERT INTO staff (id, first_name, last_name, ssn_itin_type, email, password, date, role,
                     is_email_verified, is_setup_complete)
