@@ -37,7 +37,7 @@ public class MariaDbFixture
         context.SaveChanges();
     }
 
-    // An office with each column that has neither a null nor a default filled in.
+    // An office with each column that has neither a null nor a default filled in, and the address that v_staff_history reads.
     public static Office NewOffice(string name) => new()
     {
         Type = "franchise", Name = name, OfficeId = "OF-" + name, EfinLicence = "", MerchantName = "",
