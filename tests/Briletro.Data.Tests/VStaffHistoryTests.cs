@@ -15,7 +15,7 @@ public class VStaffHistoryTests(MariaDbFixture db)
         using (var context = db.NewContext())
         {
             context.Database.ExecuteSqlRaw("""
-                INSERT INTO staff (id, first_name, last_name, ssn_itin_type, email, password, date, role,
+                INSERT INTO staff (id, first_name, last_name, ssn_itin_type, `user`, password, date, role,
                     is_email_verified, is_setup_complete)
                 VALUES (501, 'Ada', 'Lovelace', 'no', 'ada@example.com', 'h1', '2026-01-05', 2, 1, 1),
                     (502, 'Alan', 'Turing', 'yes', 'alan@example.com', 'h2', '2026-02-06', 1, 0, 0);
